@@ -30,9 +30,8 @@ public class FormChanger : MonoBehaviour
 
             GameObject newCloth = Instantiate(part.items.Random(), part.graphic.transform, false) as GameObject;
 
-            // This sets world position, not local, despite the parent passed to Instantiate.
-            newCloth.transform.position =  Vector3.zero;
-            newCloth.transform.rotation =  Quaternion.identity;
+            newCloth.transform.localPosition =  Vector3.zero;
+            newCloth.transform.localRotation =  Quaternion.identity;
         }
     }
 }
